@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+namespace IxviTra.Adapter.ReceiveToSIModel
+{
+    /// <summary>
+    /// TestInfoOrResultDTO:实体类(属性说明自动提取数据库字段的描述信息)
+    /// </summary>
+    public class TestInfoOrResultDTO : BaseEntity
+    {
+        #region Model
+        private TestInfoEntity _testInfo;
+        private IList<TestResultEntity> _testResultList;
+        /// <summary>
+        /// 申检
+        /// </summary>
+        public TestInfoEntity TestInfo
+        {
+            set { _testInfo = value; }
+            get { return _testInfo; }
+        }
+        public IList<TestResultEntity> TestResultList
+        {
+            set { _testResultList = value; }
+            get { return _testResultList; }
+        }
+        #endregion Model
+
+    }
+}

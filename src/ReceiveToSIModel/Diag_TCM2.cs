@@ -1,0 +1,54 @@
+using System;
+
+namespace IxviTra.Adapter.ReceiveToSIModel
+{
+	[Serializable]
+	public class Diag_TCM2Entity : BaseEntity
+	{
+		#region Model
+		private string _diagno;
+		private string _diagname;
+		private string _diagcode;
+		private int _isdel;
+		private string _keyword1;
+		private string _keyword2;
+		private string _keyword3;
+		public string DiagNo
+		{
+			set{ _diagno=value;}
+			get{return _diagno;}
+		}
+		public string DiagName
+		{
+			set{ _diagname=value;}
+			get{return _diagname;}
+		}
+		public string DiagCode
+		{
+			set{ _diagcode=value;}
+			get{return _diagcode;}
+		}
+		public int IsDel
+		{
+			set{ _isdel=value;}
+			get{return _isdel;}
+		}
+		public string Keyword1
+		{
+			set{ _keyword1=value;}
+			get{return _keyword1;}
+		}
+		public string Keyword2
+		{
+			set{ _keyword2=value;}
+			get{return _keyword2;}
+		}
+		public string Keyword3
+		{
+			set{ _keyword3=value;}
+			get{return _keyword3;}
+		}
+		#endregion Model
+
+	}
+}
