@@ -1,6 +1,4 @@
 using System;
-using IxviTra.Framework.Interface;
-using IxviTra.Framework.Base;
 
 namespace IxviTra.Adapter.ReceiveToSIModel
 {

@@ -1,7 +1,5 @@
 using System;
 
-using IxviTra.Framework.Interface;
-using IxviTra.Framework.Base;
 
 namespace IxviTra.Adapter.ReceiveToSIModel
 {
