@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 namespace IxviTra.Adapter.ReceiveToSIModel.Tests
@@ -21,6 +22,18 @@ namespace IxviTra.Adapter.ReceiveToSIModel.Tests
                 serializer.WriteObject(stream, entity);
                 stream.Position = 0;
                 return (T)serializer.ReadObject(stream);
+            }
+        }
+
+        // 运行时序列化（BinaryFormatter）写出再读回：[Serializable] 实体交出的另一方式。
+        private static T BinaryRoundTrip<T>(T entity)
+        {
+            BinaryFormatter formatter = new BinaryFormatter();
+            using (MemoryStream stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, entity);
+                stream.Position = 0;
+                return (T)formatter.Deserialize(stream);
             }
         }
 
@@ -102,6 +115,10 @@ namespace IxviTra.Adapter.ReceiveToSIModel.Tests
             Assert.Equal("C0003", dtoCopy.TestInfo.ChartNo);
             Assert.Equal(new[] { "GLU", "WBC" }, dtoCopy.TestResultList.Select(r => r.TestId));
             Assert.Equal(new[] { "GLU-result", "WBC-result" }, dtoCopy.TestResultList.Select(r => r.TestResult));
+
+            TestInfoOrResultDTO dtoBinaryCopy = BinaryRoundTrip(dto);
+            Assert.Equal("C0003", dtoBinaryCopy.TestInfo.ChartNo);
+            Assert.Equal(new[] { "GLU", "WBC" }, dtoBinaryCopy.TestResultList.Select(r => r.TestId));
         }
     }
 }
